@@ -80,6 +80,7 @@ namespace Instrument
                 }
                 catch (IOException)
                 {
+                    // The client closed the connection: serve the next one.
                 }
             }
         }
