@@ -75,6 +75,24 @@ namespace ServiceInterface.Tests
         }
 
         [Fact]
+        public void AReplyThatCameAfterItsRequestGaveUpIsNotTakenByTheNextRequest()
+        {
+            var read = new TaskCompletionSource<MNotification>();
+            _protocol.NotificationReceived += (sender, e) => read.TrySetResult(e.Notification);
+            _protocol.Connect();
+            // The reply of a request that timed out, read before the next request is sent.
+            PeerSend(new MTelegram { Response = new MResponse { Id = 1, Opensessionresponse = new MOpenSessionResponse { Success = true } } });
+            PeerSend(new MTelegram { Notification = new MNotification { Id = 2 } });
+            Assert.True(read.Task.Wait(Wait));
+            var peer = Task.Run(() => PeerSend(new MTelegram { Response = new MResponse { Id = PeerReceive().Request.Id } }));
+
+            var response = _protocol.Process(new MRequest { Id = 3, Getinstrumentinforequest = new MGetInstrumentInfoRequest() });
+
+            Assert.True(peer.Wait(Wait));
+            Assert.Equal(3, response.Id);
+        }
+
+        [Fact]
         public void PingFromThePeerIsAnswered()
         {
             _protocol.Connect();

@@ -72,6 +72,12 @@ namespace ServiceInterface.Proto
 
             try
             {
+                // Drops the count left by a reply that came after its request timed out, so that
+                // reply is not taken for this request's.
+                while (_responseSemaphore.Wait(0))
+                {
+                }
+
                 _transport.SendFrame(new MTelegram { Request = request }.ToByteArray());
 
                 // Waits up to ReadTimeout (20000 ms) for the reader to release _responseSemaphore,
@@ -204,7 +210,15 @@ namespace ServiceInterface.Proto
                 {
                     // Wakes any Process call blocked on a reply so it fails at once rather than
                     // after the full timeout.
-                    _responseSemaphore.Release();
+                    try
+                    {
+                        _responseSemaphore.Release();
+                    }
+                    catch (ObjectDisposedException)
+                    {
+                        // Disconnect has disposed it; ConnectionClosed is still raised below.
+                    }
+
                     ConnectionClosed?.Invoke(this, new ConnectionClosedEventArgs
                     {
                         Exception = e
