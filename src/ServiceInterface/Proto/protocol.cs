@@ -160,11 +160,11 @@ namespace ServiceInterface.Proto
                         continue;
                     }
 
-                    var request = MTelegram.Parser.ParseFrom(frame);
-                    switch (request.PayloadCase)
+                    var telegram = MTelegram.Parser.ParseFrom(frame);
+                    switch (telegram.PayloadCase)
                     {
                         case MTelegram.PayloadOneofCase.Request:
-                            if (request.Request.Pingrequest != null)
+                            if (telegram.Request.Pingrequest != null)
                             {
                                 _log.Debug("Sending ping response");
                                 SendResponse(new MResponse
@@ -184,14 +184,14 @@ namespace ServiceInterface.Proto
                         case MTelegram.PayloadOneofCase.Response:
                             // Stored before the release so the waiting Process call sees this
                             // response once it wakes.
-                            _pendingResponse = request.Response;
+                            _pendingResponse = telegram.Response;
                             _responseSemaphore.Release();
                             break;
                         case MTelegram.PayloadOneofCase.Notification:
                         {
                             NotificationReceived?.Invoke(this, new NotificationEventArgs
                             {
-                                Notification = request.Notification
+                                Notification = telegram.Notification
                             });
                             break;
                         }
